@@ -5,7 +5,6 @@ using System.Web;
 using System.Xml;
 
 using Ramco.VW.RT.Web;
-using Ramco.VW.RT.Web.Broker;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Plf.Ramco.WebCallout;

@@ -1,6 +1,5 @@
 using System;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Core.Util;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
 using System.Collections;
