@@ -47,6 +47,7 @@ namespace Ramco.VW.RT.Web.Core
 	{
 	}
 }
+
 namespace Ramco.VW.RT.Web.Controls
 {
 	/// <summary>Returned by the GetControl hooks; no member of it is called.</summary>
