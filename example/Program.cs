@@ -9,7 +9,6 @@ using System.Web;
 using System.Web.SessionState;
 using System.Xml;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace cwormntwor_example
