@@ -34,12 +34,9 @@ namespace cwormntwor_
 		/// </summary>
 		public IControl GetControl(string sControlID)
 		{
-			IControl oControl;
-
 			try
 			{
-				oControl = null;
-				return oControl;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -59,12 +56,9 @@ namespace cwormntwor_
 		/// </summary>
 		public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
 		{
-			string sValue = "";
-
 			try
 			{
-				sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -111,12 +105,9 @@ namespace cwormntwor_
 		/// </summary>
 		public IGlobalVariable GetVariable(string sVariable)
 		{
-			IGlobalVariable oVariable;
-
 			try
 			{
-				oVariable = null;
-				return oVariable;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -135,13 +126,11 @@ namespace cwormntwor_
 			// An empty target URL is returned with a true result; the task is reported as done
 			// with no page to move to.
 			sTargetURL = "";
-			bool result;
 			try
 			{
 				// Returning true reports the task as completed; there is no path here that returns
 				// false.
-				result = true;
-				return result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -153,14 +142,10 @@ namespace cwormntwor_
 
 		public long GetDataItemInstances(string sLinkID, string sDataItemName)
 		{
-			long Result;
-
 			try
 			{
 				// Reports one instance for every link and data item, whatever names are passed.
-				Result = 1;
-
-				return Result;
+				return 1;
 			}
 			catch (Exception e)
 			{
@@ -178,12 +163,9 @@ namespace cwormntwor_
 		/// </summary>
 		public bool PreProcess1()
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -195,12 +177,9 @@ namespace cwormntwor_
 
 		public bool PreProcess2()
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -212,14 +191,10 @@ namespace cwormntwor_
 
 		public bool PreProcess3()
 		{
-			bool Result;
-
 			try
 			{
 
-				Result = true;
-
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -285,11 +260,9 @@ namespace cwormntwor_
 		/// </summary>
 		public string GetDisplayURL(string sTabName)
 		{
-			string sDisplayURL = "";
-
 			try
 			{
-				return sDisplayURL;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -320,14 +293,11 @@ namespace cwormntwor_
 
 		public Object GetContextValue(string sContextName)
 		{
-			Object oContext;
-
 			try
 			{
 				// Returns boxed true for every context name, while GetContextValue_Start, _End and
 				// _ErrHdlr return null; SetContextValue stores nothing.
-				oContext = true;
-				return oContext;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -567,12 +537,9 @@ namespace cwormntwor_
 		/// </summary>
 		public IControl GetControl_Start(ref System.Collections.Hashtable htContextItems, ref string sControlID)
 		{
-			IControl oControl;
-
 			try
 			{
-				oControl = null;
-				return oControl;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -584,12 +551,9 @@ namespace cwormntwor_
 
 		public IControl GetControl_End(ref System.Collections.Hashtable htContextItems, ref string sControlID)
 		{
-			IControl oControl;
-
 			try
 			{
-				oControl = null;
-				return oControl;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -601,12 +565,9 @@ namespace cwormntwor_
 
 		public IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref string sControlID, ref System.Exception exx)
 		{
-			IControl oControl;
-
 			try
 			{
-				oControl = null;
-				return oControl;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -623,12 +584,9 @@ namespace cwormntwor_
 		/// </summary>
 		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
 		{
-			string sValue = "";
-
 			try
 			{
-				sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -640,12 +598,9 @@ namespace cwormntwor_
 
 		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
 		{
-			string sValue = "";
-
 			try
 			{
-				sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -657,12 +612,9 @@ namespace cwormntwor_
 
 		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems, ref System.Exception exx)
 		{
-			string sValue = "";
-
 			try
 			{
-				sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -679,12 +631,9 @@ namespace cwormntwor_
 		/// </summary>
 		public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
 		{
-			long Result;
-
 			try
 			{
-				Result = 1;
-				return Result;
+				return 1;
 			}
 			catch (Exception e)
 			{
@@ -696,12 +645,9 @@ namespace cwormntwor_
 
 		public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
 		{
-			long Result;
-
 			try
 			{
-				Result = 1;
-				return Result;
+				return 1;
 			}
 			catch (Exception e)
 			{
@@ -713,12 +659,9 @@ namespace cwormntwor_
 
 		public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems, ref System.Exception exx)
 		{
-			long Result;
-
 			try
 			{
-				Result = 1;
-				return Result;
+				return 1;
 			}
 			catch (Exception e)
 			{
@@ -779,12 +722,9 @@ namespace cwormntwor_
 		/// </summary>
 		public IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Hashtable htContextItems)
 		{
-			IGlobalVariable oVariable;
-
 			try
 			{
-				oVariable = null;
-				return oVariable;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -959,12 +899,9 @@ namespace cwormntwor_
 
 		public bool PreProcess1_Start(ref System.Collections.Hashtable htContextItems)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -976,12 +913,9 @@ namespace cwormntwor_
 
 		public bool PreProcess1_End(ref System.Collections.Hashtable htContextItems)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -993,12 +927,9 @@ namespace cwormntwor_
 
 		public bool PreProcess1_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1012,12 +943,9 @@ namespace cwormntwor_
 
 		public bool PreProcess2_Start(ref System.Collections.Hashtable htContextItems)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1029,12 +957,9 @@ namespace cwormntwor_
 
 		public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1048,12 +973,9 @@ namespace cwormntwor_
 
 		public bool PreProcess2_End(ref System.Collections.Hashtable htContextItems)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1065,12 +987,9 @@ namespace cwormntwor_
 
 		public bool PreProcess2_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1084,12 +1003,9 @@ namespace cwormntwor_
 
 		public bool PreProcess3_Start(ref System.Collections.Hashtable htContextItems)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1101,12 +1017,9 @@ namespace cwormntwor_
 
 		public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1120,12 +1033,9 @@ namespace cwormntwor_
 
 		public bool PreProcess3_End(ref System.Collections.Hashtable htContextItems)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1137,12 +1047,9 @@ namespace cwormntwor_
 
 		public bool PreProcess3_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1156,14 +1063,11 @@ namespace cwormntwor_
 
 		public Object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems)
 		{
-			Object oContext;
-
 			try
 			{
 				// The GetContextValue stage hooks return null, unlike GetContextValue, which
 				// returns true.
-				oContext = null;
-				return oContext;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -1175,12 +1079,9 @@ namespace cwormntwor_
 
 		public Object GetContextValue_End(ref string sContextName, ref System.Collections.Hashtable htContextItems)
 		{
-			Object oContext;
-
 			try
 			{
-				oContext = null;
-				return oContext;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -1192,12 +1093,9 @@ namespace cwormntwor_
 
 		public Object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
 		{
-			Object oContext;
-
 			try
 			{
-				oContext = null;
-				return oContext;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -1351,11 +1249,9 @@ namespace cwormntwor_
 		/// </summary>
 		public string GetDisplayURL_Start(ref string sTabName)
 		{
-			string sDisplayURL = "";
-
 			try
 			{
-				return sDisplayURL;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -1367,11 +1263,9 @@ namespace cwormntwor_
 
 		public string GetDisplayURL_End(ref string sTabName)
 		{
-			string sDisplayURL = "";
-
 			try
 			{
-				return sDisplayURL;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -1383,11 +1277,9 @@ namespace cwormntwor_
 
 		public string GetDisplayURL_ErrHdlr(ref string sTabName, ref System.Exception ex)
 		{
-			string sDisplayURL = "";
-
 			try
 			{
-				return sDisplayURL;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -1404,12 +1296,9 @@ namespace cwormntwor_
 		/// </summary>
 		public bool ExecuteService_Start(ref string sServiceName)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1421,12 +1310,9 @@ namespace cwormntwor_
 
 		public bool ExecuteService_End(ref string sServiceName)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{
@@ -1438,12 +1324,9 @@ namespace cwormntwor_
 
 		public bool ExecuteService_ErrHdlr(ref string sServiceName, ref System.Exception ex)
 		{
-			bool Result;
-
 			try
 			{
-				Result = true;
-				return Result;
+				return true;
 			}
 			catch (Exception e)
 			{

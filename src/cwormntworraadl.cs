@@ -23,10 +23,9 @@ namespace cwormntwor_
 
         public IControl GetControl(string sControlID)
         {
-            IControl objControl = null;
             try
             {
-                return objControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -43,10 +42,9 @@ namespace cwormntwor_
         }
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
-            String sScreenData = "";
             try
             {
-                return sScreenData;
+                return "";
             }
             catch (Exception exx)
             {
@@ -88,10 +86,9 @@ namespace cwormntwor_
         }
         public IGlobalVariable GetVariable(string sVariable)
         {
-            IGlobalVariable objVariable = null;
             try
             {
-                return objVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -123,15 +120,10 @@ namespace cwormntwor_
         /// </summary>
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {
-            long nInstanceCount;
-
             try
             {
 
-                nInstanceCount = 1;
-
-
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -486,8 +478,7 @@ namespace cwormntwor_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
                 
             }
             catch (Exception exx)
@@ -501,8 +492,7 @@ namespace cwormntwor_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -515,8 +505,7 @@ namespace cwormntwor_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -529,8 +518,7 @@ namespace cwormntwor_
         {
             try
             {
-                string sScreenData = "";
-                return sScreenData;
+                return "";
             }
             catch (Exception exx)
             {
@@ -544,8 +532,7 @@ namespace cwormntwor_
         {
             try
             {
-                string sScreenData = "";
-                return sScreenData;
+                return "";
             }
             catch (Exception exx)
             {
@@ -557,8 +544,7 @@ namespace cwormntwor_
         {
             try
             {
-                string sScreenData = "";
-                return sScreenData;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -574,12 +560,7 @@ namespace cwormntwor_
             
             try
             {
-                long nInstanceCount;
-
-                nInstanceCount = 1;
-
-
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -594,12 +575,7 @@ namespace cwormntwor_
         {
             try
             {
-                long nInstanceCount;
-
-                nInstanceCount = 1;
-
-
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -613,12 +589,7 @@ namespace cwormntwor_
 
             try
             {
-                long nInstanceCount;
-
-                nInstanceCount = 1;
-
-
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -670,8 +641,7 @@ namespace cwormntwor_
         {
             try
             {
-                IGlobalVariable objVariable = null;
-                return objVariable;
+                return null;
             }
             catch (Exception exx)
             {
