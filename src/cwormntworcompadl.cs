@@ -381,7 +381,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : InitializeControls()", "ILBO0001", e.Message);
+				FillMessageObject("cwormntworcompadl : InitializeControls()", "ILBO0001", e.Message);
 				// DO NOT CHANGE
 				throw new Exception(e.Message, e);
 			}
@@ -396,7 +396,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : InitializeControls()", "ILBO0001", e.Message);
+				FillMessageObject("cwormntworcompadl : InitializeControls()", "ILBO0001", e.Message);
 				// DO NOT CHANGE
 				throw new Exception(e.Message, e);
 			}
@@ -414,7 +414,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : InitializeControls()", "ILBO0001", e.Message);
+				FillMessageObject("cwormntworcompadl : InitializeControls()", "ILBO0001", e.Message);
 				// DO NOT CHANGE
 				throw new Exception(e.Message, e);
 			}
@@ -433,7 +433,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : ResetControls()", "ILBO0002", e.Message);
+				FillMessageObject("cwormntworcompadl : ResetControls()", "ILBO0002", e.Message);
 				// DO NOT CHANGE
 				throw new Exception(e.Message, e);
 			}
@@ -448,7 +448,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : ResetControls()", "ILBO0002", e.Message);
+				FillMessageObject("cwormntworcompadl : ResetControls()", "ILBO0002", e.Message);
 				// DO NOT CHANGE
 				throw new Exception(e.Message, e);
 			}
@@ -462,7 +462,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : ResetControls()", "ILBO0002", e.Message);
+				FillMessageObject("cwormntworcompadl : ResetControls()", "ILBO0002", e.Message);
 				// DO NOT CHANGE
 				throw new Exception(e.Message, e);
 			}
@@ -481,7 +481,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : AddViewInfo()", "ILBO0003", e.Message);
+				FillMessageObject("cwormntworcompadl : AddViewInfo()", "ILBO0003", e.Message);
 				// DO NOT CHANGE
 				throw new Exception(e.Message, e);
 			}
@@ -495,7 +495,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : AddViewInfo()", "ILBO0003", e.Message);
+				FillMessageObject("cwormntworcompadl : AddViewInfo()", "ILBO0003", e.Message);
 				// DO NOT CHANGE
 				throw new Exception(e.Message, e);
 			}
@@ -509,7 +509,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : AddViewInfo()", "ILBO0003", e.Message);
+				FillMessageObject("cwormntworcompadl : AddViewInfo()", "ILBO0003", e.Message);
 				// DO NOT CHANGE
 				throw new Exception(e.Message, e);
 			}
@@ -523,7 +523,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : AddViewInfo()", "ILBO0003", e.Message);
+				FillMessageObject("cwormntworcompadl : AddViewInfo()", "ILBO0003", e.Message);
 				// DO NOT CHANGE
 				throw new Exception(e.Message, e);
 			}
@@ -543,7 +543,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
+				FillMessageObject("cwormntworcompadl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -557,7 +557,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
+				FillMessageObject("cwormntworcompadl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -571,7 +571,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
+				FillMessageObject("cwormntworcompadl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -590,7 +590,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+				FillMessageObject("cwormntworcompadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -604,7 +604,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+				FillMessageObject("cwormntworcompadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -618,7 +618,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+				FillMessageObject("cwormntworcompadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -637,7 +637,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
+				FillMessageObject("cwormntworcompadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -651,7 +651,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
+				FillMessageObject("cwormntworcompadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -665,7 +665,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
+				FillMessageObject("cwormntworcompadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -680,7 +680,7 @@ namespace cwormntwor_
 			}
             catch (Exception e)
 			{
-                FillMessageObject("cwormntworcompadl" + " : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
+                FillMessageObject("cwormntworcompadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -694,7 +694,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
+				FillMessageObject("cwormntworcompadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -708,7 +708,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
+				FillMessageObject("cwormntworcompadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -728,7 +728,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
+				FillMessageObject("cwormntworcompadl : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -750,7 +750,7 @@ namespace cwormntwor_
 				// Unlike the other hook families, the PerformTask stage hooks report the failure
 				// and return false instead of rethrowing, so the caller sees a failed task rather
 				// than an exception.
-				FillMessageObject("cwormntworcompadl" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
+				FillMessageObject("cwormntworcompadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 
@@ -766,7 +766,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
+				FillMessageObject("cwormntworcompadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 
@@ -782,7 +782,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
+				FillMessageObject("cwormntworcompadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 
@@ -798,7 +798,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
+				FillMessageObject("cwormntworcompadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 
@@ -814,7 +814,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
+				FillMessageObject("cwormntworcompadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 
@@ -830,7 +830,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
+				FillMessageObject("cwormntworcompadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 
@@ -845,7 +845,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+				FillMessageObject("cwormntworcompadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -863,7 +863,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+				FillMessageObject("cwormntworcompadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -876,7 +876,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+				FillMessageObject("cwormntworcompadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -889,7 +889,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+				FillMessageObject("cwormntworcompadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -905,7 +905,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("cwormntworcompadl : PreProcess1()", "ILBO0011", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -919,7 +919,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("cwormntworcompadl : PreProcess1()", "ILBO0011", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -933,7 +933,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("cwormntworcompadl : PreProcess1()", "ILBO0011", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -949,7 +949,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PreProcess2()", "ILBO0012", e.Message);
+				FillMessageObject("cwormntworcompadl : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -965,7 +965,7 @@ namespace cwormntwor_
 			{
 				// This hook belongs to PreProcess2 but reports under the PreProcess1 text and code
 				// ILBO0011, so a message with that code may come from either.
-				FillMessageObject("cwormntworcompadl" + " : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("cwormntworcompadl : PreProcess1()", "ILBO0011", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -979,7 +979,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PreProcess2()", "ILBO0012", e.Message);
+				FillMessageObject("cwormntworcompadl : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -993,7 +993,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PreProcess2()", "ILBO0012", e.Message);
+				FillMessageObject("cwormntworcompadl : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1009,7 +1009,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PreProcess3()", "ILBO0013", e.Message);
+				FillMessageObject("cwormntworcompadl : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1025,7 +1025,7 @@ namespace cwormntwor_
 			{
 				// This hook belongs to PreProcess3 but reports under the PreProcess1 text and code
 				// ILBO0011.
-				FillMessageObject("cwormntworcompadl" + " : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("cwormntworcompadl : PreProcess1()", "ILBO0011", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1039,7 +1039,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PreProcess3()", "ILBO0013", e.Message);
+				FillMessageObject("cwormntworcompadl : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1053,7 +1053,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : PreProcess3()", "ILBO0013", e.Message);
+				FillMessageObject("cwormntworcompadl : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1071,7 +1071,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
+				FillMessageObject("cwormntworcompadl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1085,7 +1085,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
+				FillMessageObject("cwormntworcompadl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1099,7 +1099,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
+				FillMessageObject("cwormntworcompadl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1115,7 +1115,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-            FillMessageObject("cwormntworcompadl" + " : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+            FillMessageObject("cwormntworcompadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1129,7 +1129,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-            FillMessageObject("cwormntworcompadl" + " : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+            FillMessageObject("cwormntworcompadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1142,7 +1142,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-            FillMessageObject("cwormntworcompadl" + " : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+            FillMessageObject("cwormntworcompadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1157,7 +1157,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+				FillMessageObject("cwormntworcompadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1170,7 +1170,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+				FillMessageObject("cwormntworcompadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1183,7 +1183,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+				FillMessageObject("cwormntworcompadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1204,7 +1204,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+				FillMessageObject("cwormntworcompadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1220,7 +1220,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+				FillMessageObject("cwormntworcompadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1236,7 +1236,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+				FillMessageObject("cwormntworcompadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1255,7 +1255,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
+				FillMessageObject("cwormntworcompadl : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1269,7 +1269,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
+				FillMessageObject("cwormntworcompadl : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1283,7 +1283,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
+				FillMessageObject("cwormntworcompadl : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1302,7 +1302,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
+				FillMessageObject("cwormntworcompadl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1316,7 +1316,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
+				FillMessageObject("cwormntworcompadl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
 				throw new Exception(e.Message, e);
 			}
 
@@ -1330,7 +1330,7 @@ namespace cwormntwor_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("cwormntworcompadl" + " : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
+				FillMessageObject("cwormntworcompadl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
 				throw new Exception(e.Message, e);
 			}
 

@@ -106,7 +106,7 @@ namespace cwormntwor_
 			{
 				// The error is recorded under code ILBO0001 before the rethrow, so it reaches the
 				// session message list even though the framework stops processing.
-				FillMessageObject("cwormntworprdisp : " + "InitializeControls()", "ILBO0001", ex.Message);
+				FillMessageObject("cwormntworprdisp : InitializeControls()", "ILBO0001", ex.Message);
 				//Re-throwing the exception to the framework,
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -127,7 +127,7 @@ namespace cwormntwor_
 			{
 				// The _End stage records its error under the same ILBO0001 code and method label
 				// as the _Start stage, so entries from the two stages look the same.
-				FillMessageObject("cwormntworprdisp : " + "InitializeControls()", "ILBO0001", ex.Message);
+				FillMessageObject("cwormntworprdisp : InitializeControls()", "ILBO0001", ex.Message);
 				//Re-throwing the exception to the framework,
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -147,7 +147,7 @@ namespace cwormntwor_
 			{
 				// exx holds the exception the framework is handling. Only a failure inside this
 				// handler is recorded and rethrown.
-				FillMessageObject("cwormntworprdisp : " + "InitializeControls()", "ILBO0001", ex.Message);
+				FillMessageObject("cwormntworprdisp : InitializeControls()", "ILBO0001", ex.Message);
 				//Re-throwing the exception to the framework,
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -165,7 +165,7 @@ namespace cwormntwor_
 			{
 				// The interface entry point labels its messages "ep_ui_prf", while the staged
 				// hooks use "cwormntworprdisp". The label shows which layer the error came from.
-				FillMessageObject("ep_ui_prf : " + "ResetControls()", "ILBO0002", ex.Message);
+				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
 				throw(new Exception(ex.Message, ex));
 			}
 		}
@@ -184,7 +184,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// Errors are recorded under code ILBO0002 before they are rethrown.
-				FillMessageObject("cwormntworprdisp : " + "ResetControls()", "ILBO0002", ex.Message);
+				FillMessageObject("cwormntworprdisp : ResetControls()", "ILBO0002", ex.Message);
 				//Re-throwing the exception to the framework,
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -203,7 +203,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// This stage uses the same ILBO0002 code and label as ResetControls_Start.
-				FillMessageObject("cwormntworprdisp : " + "ResetControls()", "ILBO0002", ex.Message);
+				FillMessageObject("cwormntworprdisp : ResetControls()", "ILBO0002", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -221,7 +221,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// Only a failure inside this handler is recorded. exx is left unchanged.
-				FillMessageObject("cwormntworprdisp : " + "ResetControls()", "ILBO0002", ex.Message);
+				FillMessageObject("cwormntworprdisp : ResetControls()", "ILBO0002", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -248,7 +248,7 @@ namespace cwormntwor_
 			{
 				// Errors are recorded under code ILBO0003, and the rethrow lets the framework stop
 				// creating the view.
-				FillMessageObject("cwormntworprdisp : " + "AddViewInfo()", "ILBO0003", ex.Message);
+				FillMessageObject("cwormntworprdisp : AddViewInfo()", "ILBO0003", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -268,7 +268,7 @@ namespace cwormntwor_
 			{
 				// ISManager and ISMContext are passed by ref, so this hook could replace them.
 				// This body leaves them untouched.
-				FillMessageObject("cwormntworprdisp : " + "AddViewInfo()", "ILBO0003", ex.Message);
+				FillMessageObject("cwormntworprdisp : AddViewInfo()", "ILBO0003", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -286,7 +286,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// Same ILBO0003 recording as the other AddViewInfo stages.
-				FillMessageObject("cwormntworprdisp : " + "AddViewInfo()", "ILBO0003", ex.Message);
+				FillMessageObject("cwormntworprdisp : AddViewInfo()", "ILBO0003", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -304,7 +304,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// Only a failure of this handler itself is recorded. exx is not modified.
-				FillMessageObject("cwormntworprdisp : " + "AddViewInfo()", "ILBO0003", ex.Message);
+				FillMessageObject("cwormntworprdisp : AddViewInfo()", "ILBO0003", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -324,7 +324,7 @@ namespace cwormntwor_
             {
                 // The control ID is written into the method label in quotes, so the message shows
                 // which control was being fetched.
-                FillMessageObject("ep_ui_prf : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw(new Exception(ex.Message, ex));
             }
         }
@@ -343,7 +343,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// The recorded label includes the control ID passed by ref.
-				FillMessageObject("cwormntworprdisp : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				FillMessageObject("cwormntworprdisp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -361,7 +361,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				FillMessageObject("cwormntworprdisp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -379,7 +379,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+				FillMessageObject("cwormntworprdisp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				//Re-throwing the exception to the framework,
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -399,7 +399,7 @@ namespace cwormntwor_
 			{
 				// The link, item name and instance are all written into the label, so the recorded
 				// message identifies the exact value being read.
-				FillMessageObject("ep_ui_prf : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw(new Exception(ex.Message, ex));
 			}
 		}
@@ -419,7 +419,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// The label includes the link, item and instance, recorded under ILBO0005.
-				FillMessageObject("cwormntworprdisp : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("cwormntworprdisp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				//Re-throwing the exception to the framework,
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -438,7 +438,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("cwormntworprdisp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -456,7 +456,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("cwormntworprdisp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -475,7 +475,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// The link and item name are written into the label under ILBO0006.
-				FillMessageObject("ep_ui_prf : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006", ex.Message);
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006", ex.Message);
 				throw(new Exception(ex.Message, ex));
 			}
 		}
@@ -496,7 +496,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006", ex.Message);
+				FillMessageObject("cwormntworprdisp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -515,7 +515,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006", ex.Message);
+				FillMessageObject("cwormntworprdisp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -534,7 +534,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006", ex.Message);
+				FillMessageObject("cwormntworprdisp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -551,7 +551,7 @@ namespace cwormntwor_
 			{
 				// sValue is written into the message in full, so the recorded text grows with the
 				// size of the value.
-				FillMessageObject("ep_ui_prf : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007", ex.Message);
+				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007", ex.Message);
 				throw(new Exception(ex.Message, ex));
 			}
 		}
@@ -571,7 +571,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// Recorded under ILBO0007 with the value in the label.
-				FillMessageObject("cwormntworprdisp : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007", ex.Message);
+				FillMessageObject("cwormntworprdisp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -589,7 +589,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007", ex.Message);
+				FillMessageObject("cwormntworprdisp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -609,7 +609,7 @@ namespace cwormntwor_
 			{
 				// ex is the incoming exception. Only ex1, a failure in this handler, is recorded
 				// and rethrown.
-				FillMessageObject("cwormntworprdisp : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007", ex1.Message);
+				FillMessageObject("cwormntworprdisp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007", ex1.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -627,7 +627,7 @@ namespace cwormntwor_
             catch (Exception ex)
             {
                 // The variable name is written into the label under ILBO0008.
-                FillMessageObject("ep_ui_prf : " + "GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
                throw(new Exception(ex.Message, ex));
             }
         }
@@ -646,7 +646,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+				FillMessageObject("cwormntworprdisp : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -669,7 +669,7 @@ namespace cwormntwor_
 			{
 				// Unlike the staged PerformTask hooks, this interface entry point rethrows after
 				// recording the error.
-				FillMessageObject("ep_ui_prf : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -691,7 +691,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
+				FillMessageObject("cwormntworprdisp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 				// Unlike the other hook families, the PerformTask stages after the entry point do
 				// not rethrow. They record the message and return false, so the framework sees a
 				// failed task rather than an exception.
@@ -712,7 +712,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
+				FillMessageObject("cwormntworprdisp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 				// As in PerformTask_Start, failure is reported by returning false after the
 				// message is recorded. The framework then decides whether to stop the task.
 				return false;
@@ -732,7 +732,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
+				FillMessageObject("cwormntworprdisp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 				// This stage runs before the service call. Returning false here is the only
 				// failure signal, because the exception is swallowed once it has been recorded.
 				return false;
@@ -753,7 +753,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
+				FillMessageObject("cwormntworprdisp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 				// bServiceResult carries the service outcome into this stage. This hook leaves it
 				// unchanged and returns true, so the service result passes through as it came.
 				return false;
@@ -773,7 +773,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
+				FillMessageObject("cwormntworprdisp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 				// Failure here is also reported as false with no rethrow. This matches the other
 				// PerformTask stages.
 				return false;
@@ -791,7 +791,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex1)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex1.Message);
+				FillMessageObject("cwormntworprdisp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex1.Message);
 				// The caught exception is named ex1 because the parameter ex already holds the
 				// exception passed in by the framework. The message recorded is the one from this
 				// handler's own failure, not the incoming one.
@@ -811,7 +811,7 @@ namespace cwormntwor_
 			{
 				// The whole XML node is written into the message through OuterXml, so large screen
 				// payloads produce long messages.
-				FillMessageObject("ep_ui_prf : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex.Message);
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex.Message);
 				throw(new Exception(ex.Message, ex));
 			}
 		}
@@ -829,7 +829,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// Recorded under ILBO0010 with the tab name and the node's XML.
-				FillMessageObject("cwormntworprdisp : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex.Message);
+				FillMessageObject("cwormntworprdisp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -851,7 +851,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex.Message);
+				FillMessageObject("cwormntworprdisp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -868,7 +868,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex.Message);
+				FillMessageObject("cwormntworprdisp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -885,7 +885,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex1)
 			{
-				FillMessageObject("cwormntworprdisp : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex1.Message);
+				FillMessageObject("cwormntworprdisp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex1.Message);
 				//Re-throwing the exception to the framework, 
 				//for the framework to stop processing and rollback the changes.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
@@ -906,7 +906,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// The PreProcess1 hooks record errors under ILBO0011.
-				FillMessageObject("ep_ui_prf : " + "PreProcess1()","ILBO0011", ex.Message);
+				FillMessageObject("ep_ui_prf : PreProcess1()","ILBO0011", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -924,7 +924,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PreProcess1()","ILBO0011", ex.Message);
+				FillMessageObject("cwormntworprdisp : PreProcess1()","ILBO0011", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -942,7 +942,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PreProcess1()","ILBO0011", ex.Message);
+				FillMessageObject("cwormntworprdisp : PreProcess1()","ILBO0011", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -959,7 +959,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex1)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PreProcess1()","ILBO0011", ex1.Message);
+				FillMessageObject("cwormntworprdisp : PreProcess1()","ILBO0011", ex1.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex1.Message, ex1));
@@ -981,7 +981,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// The PreProcess2 hooks record errors under ILBO0012.
-				FillMessageObject("ep_ui_prf : " + "PreProcess2()","ILBO0012", ex.Message);
+				FillMessageObject("ep_ui_prf : PreProcess2()","ILBO0012", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -999,7 +999,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PreProcess2()","ILBO0012", ex.Message);
+				FillMessageObject("cwormntworprdisp : PreProcess2()","ILBO0012", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1019,7 +1019,7 @@ namespace cwormntwor_
 			{
 				// This stage records its errors under the PreProcess1 label and code ILBO0011, so
 				// its entries are grouped with PreProcess1 in the message list.
-				FillMessageObject("cwormntworprdisp : " + "PreProcess1()","ILBO0011", ex.Message);
+				FillMessageObject("cwormntworprdisp : PreProcess1()","ILBO0011", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1037,7 +1037,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PreProcess2()","ILBO0012", ex.Message);
+				FillMessageObject("cwormntworprdisp : PreProcess2()","ILBO0012", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1054,7 +1054,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex1)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PreProcess2()","ILBO0012", ex1.Message);
+				FillMessageObject("cwormntworprdisp : PreProcess2()","ILBO0012", ex1.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex1.Message, ex1));
@@ -1076,7 +1076,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// The PreProcess3 hooks record errors under ILBO0013.
-				FillMessageObject("ep_ui_prf : " + "PreProcess3()","ILBO0013", ex.Message);
+				FillMessageObject("ep_ui_prf : PreProcess3()","ILBO0013", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1094,7 +1094,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PreProcess3()","ILBO0013", ex.Message);
+				FillMessageObject("cwormntworprdisp : PreProcess3()","ILBO0013", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1113,7 +1113,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// This stage records its errors under the PreProcess1 label and code ILBO0011.
-				FillMessageObject("cwormntworprdisp : " + "PreProcess1()","ILBO0011", ex.Message);
+				FillMessageObject("cwormntworprdisp : PreProcess1()","ILBO0011", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1131,7 +1131,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PreProcess3()","ILBO0013", ex.Message);
+				FillMessageObject("cwormntworprdisp : PreProcess3()","ILBO0013", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1148,7 +1148,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex1)
 			{
-				FillMessageObject("cwormntworprdisp : " + "PreProcess3()","ILBO0013", ex1.Message);
+				FillMessageObject("cwormntworprdisp : PreProcess3()","ILBO0013", ex1.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex1.Message, ex1));	
@@ -1167,7 +1167,7 @@ namespace cwormntwor_
             catch (Exception ex)
             {
                 // The context name is written into the label under ILBO0014.
-                FillMessageObject("ep_ui_prf : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw(new Exception(ex.Message, ex));
             }
         }
@@ -1185,7 +1185,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				FillMessageObject("cwormntworprdisp : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 			throw(new Exception(ex.Message, ex));
@@ -1202,7 +1202,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+				FillMessageObject("cwormntworprdisp : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 			throw(new Exception(ex.Message, ex));
@@ -1219,7 +1219,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex1)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
+				FillMessageObject("cwormntworprdisp : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex1.Message, ex1));
@@ -1238,7 +1238,7 @@ namespace cwormntwor_
             {
                 // sContextValue is concatenated as an object, so its ToString() text appears in
                 // the message. A null value becomes an empty string.
-                FillMessageObject("ep_ui_prf : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw(new Exception(ex.Message, ex));
             }
         }
@@ -1252,7 +1252,7 @@ namespace cwormntwor_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cwormntworprdisp : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+                FillMessageObject("cwormntworprdisp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 //Re-throwing the exception to the framework.Otherwise call FillMessageObject
                 //function to add the error Message into the error collection.
                 throw (new Exception(ex.Message, ex));
@@ -1268,7 +1268,7 @@ namespace cwormntwor_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cwormntworprdisp : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+                FillMessageObject("cwormntworprdisp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 //Re-throwing the exception to the framework.Otherwise call FillMessageObject
                 //function to add the error Message into the error collection.
                 throw (new Exception(ex.Message, ex));
@@ -1284,7 +1284,7 @@ namespace cwormntwor_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("cwormntworprdisp : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
+                FillMessageObject("cwormntworprdisp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
                 //Re-throwing the exception to the framework.Otherwise call FillMessageObject
                 //function to add the error Message into the error collection.
                 throw (new Exception(ex1.Message, ex1));
@@ -1299,7 +1299,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// The node's XML is written into the message under ILBO0016.
-				FillMessageObject("ep_ui_prf : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016" , ex.Message);
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016" , ex.Message);
 				throw(new Exception(ex.Message, ex));
 			}
 		}
@@ -1316,7 +1316,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016" , ex.Message);
+				FillMessageObject("cwormntworprdisp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016" , ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1332,7 +1332,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016" , ex.Message);
+				FillMessageObject("cwormntworprdisp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016" , ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1348,7 +1348,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex1)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016" , ex1.Message);
+				FillMessageObject("cwormntworprdisp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016" , ex1.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex1.Message, ex1));
@@ -1363,7 +1363,7 @@ namespace cwormntwor_
 			catch(Exception ex)
 			{
 				// The tab name, task name and node XML are recorded under ILBO0017.
-				FillMessageObject("ep_ui_prf : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017" , ex.Message);
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017" , ex.Message);
 				throw(new Exception(ex.Message, ex));
 			}
 		}
@@ -1381,7 +1381,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017" , ex.Message);
+				FillMessageObject("cwormntworprdisp : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017" , ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1398,7 +1398,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017" , ex.Message);
+				FillMessageObject("cwormntworprdisp : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017" , ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1415,7 +1415,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex1)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017" , ex1.Message);
+				FillMessageObject("cwormntworprdisp : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017" , ex1.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex1.Message, ex1));
@@ -1432,7 +1432,7 @@ namespace cwormntwor_
             catch (Exception ex)
             {
                 // The tab name is recorded under ILBO0018.
-                FillMessageObject("ep_ui_prf : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
         }
@@ -1447,7 +1447,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018" , ex.Message);
+				FillMessageObject("cwormntworprdisp : GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018" , ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1464,7 +1464,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018" , ex.Message);
+				FillMessageObject("cwormntworprdisp : GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018" , ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1482,7 +1482,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex1)
 			{
-				FillMessageObject("cwormntworprdisp : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018" , ex1.Message);
+				FillMessageObject("cwormntworprdisp : GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018" , ex1.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex1.Message, ex1));
@@ -1503,7 +1503,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")","ILBO0019", ex.Message);
+				FillMessageObject("cwormntworprdisp : ExecuteService(sServiceName = \"" + sServiceName + "\")","ILBO0019", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1521,7 +1521,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntworprdisp : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")","ILBO0019", ex.Message);
+				FillMessageObject("cwormntworprdisp : ExecuteService(sServiceName = \"" + sServiceName + "\")","ILBO0019", ex.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex.Message, ex));
@@ -1539,7 +1539,7 @@ namespace cwormntwor_
 			}
 			catch(Exception ex1)
 			{
-				FillMessageObject("cwormntworprdisp : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")","ILBO0019", ex1.Message);
+				FillMessageObject("cwormntworprdisp : ExecuteService(sServiceName = \"" + sServiceName + "\")","ILBO0019", ex1.Message);
 				//Re-throwing the exception to the framework.Otherwise call FillMessageObject
 				//function to add the error Message into the error collection.
 				throw(new Exception(ex1.Message, ex1));
